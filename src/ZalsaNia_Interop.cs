@@ -5,6 +5,19 @@ using System.Runtime.InteropServices;
 
 namespace ZalsaNia
 {
+	[Guid("92182371-0531-11D1-A92F-0060081C43D9")]
+	[ComImport]
+	public interface Canvas : ICanvas
+	{
+	}
+
+	/// <summary>
+	/// The tool's own interface and GUID are not in these files, so DDTool is a plain interface.
+	/// </summary>
+	public interface DDTool
+	{
+	}
+
 	[Guid("D02701A1-67B1-11D1-AA5F-0060081C43D9")]
 	[TypeLibType(4160)]
 	[DefaultMember("Item")]
@@ -67,6 +80,13 @@ namespace ZalsaNia
 		ddLSDot,
 		ddLSDashDot,
 		ddLSDashDotDot
+	}
+
+	[Guid("4AB670E3-96C7-11D1-8B77-3C346B000000")]
+	[CoClass(typeof(PagesClass))]
+	[ComImport]
+	public interface Pages : IPages
+	{
 	}
 
 	[Guid("4AB670E2-96C7-11D1-8B77-3C346B000000")]
@@ -134,6 +154,13 @@ namespace ZalsaNia
 		public virtual extern void Insert([In] int Index, [MarshalAs(UnmanagedType.Interface)][In] Canvas Canvas);
 	}
 
+	[Guid("1731C330-651D-11D1-AA58-0060081C43D9")]
+	[CoClass(typeof(PaperSizesClass))]
+	[ComImport]
+	public interface PaperSizes : IPaperSizes
+	{
+	}
+
 	[Guid("B31B60C2-64FC-11D1-AA58-0060081C43D9")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[DefaultMember("Item")]
@@ -160,6 +187,13 @@ namespace ZalsaNia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1)]
 		public virtual extern short Count();
+	}
+
+	[Guid("5C210E00-F309-11D0-A8E9-00A0C90F29FC")]
+	[CoClass(typeof(PrinterClass))]
+	[ComImport]
+	public interface Printer : IPrinter
+	{
 	}
 
 	[Guid("5C210E01-F309-11D0-A8E9-00A0C90F29FC")]
@@ -326,6 +360,13 @@ namespace ZalsaNia
 		public byte tmPitchAndFamily;
 
 		public byte tmCharSet;
+	}
+
+	[Guid("D02701A1-67B1-11D1-AA5F-0060081C43D9")]
+	[CoClass(typeof(TOCClass))]
+	[ComImport]
+	public interface TOC : IToc
+	{
 	}
 
 	[Guid("D02701A0-67B1-11D1-AA5F-0060081C43D9")]
