@@ -18,17 +18,7 @@ namespace ZalsaNia.Stubs
 
         public StdFont get_Font() => font;
 
-        public void let_Font(StdFont retval)
-        {
-            font.Name = retval.Name;
-            font.Size = retval.Size;
-            font.Bold = retval.Bold;
-            font.Italic = retval.Italic;
-            font.Underline = retval.Underline;
-            font.Strikethrough = retval.Strikethrough;
-            font.Weight = retval.Weight;
-            font.Charset = retval.Charset;
-        }
+        public void let_Font(StdFont retval) => FontStub.CopySettings(retval, font);
 
         public void set_Font(ref StdFont retval) => font = retval;
 

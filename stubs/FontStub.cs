@@ -54,11 +54,21 @@ namespace ZalsaNia.Stubs
 
         public void Clone(out IFont ppFont)
         {
-            ppFont = new FontStub
-            {
-                Name = Name, Size = Size, Bold = Bold, Italic = Italic, Underline = Underline,
-                Strikethrough = Strikethrough, Weight = Weight, Charset = Charset,
-            };
+            var copy = new FontStub();
+            CopySettings(this, copy);
+            ppFont = copy;
+        }
+
+        internal static void CopySettings(Font from, Font to)
+        {
+            to.Name = from.Name;
+            to.Size = from.Size;
+            to.Bold = from.Bold;
+            to.Italic = from.Italic;
+            to.Underline = from.Underline;
+            to.Strikethrough = from.Strikethrough;
+            to.Weight = from.Weight;
+            to.Charset = from.Charset;
         }
 
         // The managed form has no result to give (S_FALSE is a success code), so there is nothing to do.
