@@ -34,6 +34,7 @@ namespace ZalsaNia.Stubs
         public void EndJob()
         {
             Jobs.Add(job);
+            job = null;
             Status = JobStatus.ddJSCompleted;
         }
 
