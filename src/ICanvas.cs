@@ -74,9 +74,10 @@ namespace ZalsaNia
         /// Draws unclipped text with its origin at (x, y); use DrawText to confine text to a box.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(74)]
-        void TextOut([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string text, 
-                                 [global::System.Runtime.InteropServices.In()] int x, 
-                       [global::System.Runtime.InteropServices.In()] int y);
+        void TextOut(
+            [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string text, 
+            [global::System.Runtime.InteropServices.In()] int x, 
+            [global::System.Runtime.InteropServices.In()] int y);
 
 
         /// <summary>

@@ -120,9 +120,12 @@ namespace ZalsaNia
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(8192)]
         [global::System.Runtime.InteropServices.ComAliasName("ZalsaNia.wireHFONT")]
-        System.IntPtr hFont { [global::System.Runtime.InteropServices.DispId(8192)]
-        [return: global::System.Runtime.InteropServices.ComAliasName("ZalsaNia.wireHFONT")]
-get; }
+        System.IntPtr hFont
+        {
+            [global::System.Runtime.InteropServices.DispId(8192)]
+            [return: global::System.Runtime.InteropServices.ComAliasName("ZalsaNia.wireHFONT")]
+            get;
+        }
 
 
         /// <summary>

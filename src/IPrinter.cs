@@ -18,6 +18,8 @@ namespace ZalsaNia
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         string get_Ports(
             [global::System.Runtime.InteropServices.In()] int Index);
+
+
         [global::System.Runtime.InteropServices.DispId(194)]
         void StartJob([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string documentName);
 
